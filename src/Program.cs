@@ -8,6 +8,15 @@ using System.Management;
 
 namespace KE201PTSetupApplication
 {
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new SetupMain());
+        }
+    }
+
     public partial class SetupMain : System.Windows.Forms.Form
     {
         private bool maker_setting_enable = false;

@@ -6,19 +6,6 @@ namespace KE201PTSetupApplication
 {
     public partial class SetupMain : Form
     {
-        #region 製品バージョン
-		public static readonly int KE201PT_v104;
-		public static readonly int KE201PT_v105;
-        public static readonly int KE201PT_v106_to_v107;
-        public static readonly int KE201PT_v200_to_v203;
-        public static readonly int KE201ST_v200_to_v203;
-        public static readonly int KE201PT_v204;
-        public static readonly int KE201ST_v204;
-        public static readonly int KE201PT_v205;
-        public static readonly int KE201ST_v205;
-        public static readonly int KE201PT_v206;
-        public static readonly int KE201ST_v206;
-        #endregion
 
 
 
