@@ -299,8 +299,7 @@ namespace KE201PTSetupApplication
                         {
                             if (init_com_port_flag == false)
                             {
-                                Regex rep2 = new Regex(@"[^0-9]");
-                                select_com_port = "COM" + rep2.Replace(select_com_port_name, "");
+                                select_com_port = com.Match(select_com_port_name).Value;
                                 toolStripStatusLabelPort.Text = "選択ポート:";
                                 toolStripStatusLabelPort.Text += select_com_port_name;
                                 toolStripStatusLabelPort.Text += " ";
@@ -317,8 +316,7 @@ namespace KE201PTSetupApplication
                             {
                                 if (devid.IsMatch(deviceID) == true)
                                 {
-                                    Regex rep3 = new Regex(@"[^0-9]");
-                                    select_com_port = "COM" + rep3.Replace(select_com_port_name, "");
+                                    select_com_port = com.Match(select_com_port_name).Value;
                                     toolStripStatusLabelPort.Text = "選択ポート:";
                                     toolStripStatusLabelPort.Text += select_com_port_name;
                                     toolStripStatusLabelPort.Text += " ";

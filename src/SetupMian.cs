@@ -360,12 +360,13 @@ namespace KE201PTSetupApplication
                 AnalogSw_Select = 0;
             }
 
-            if (HdmiSw_Select > 0)
+            if (HdmiSw_Select >= 0)
             {
                 comboBoxAnalogSw.Items.Clear();
                 comboBoxAnalogSw.Items.AddRange(sw_function_object);
                 comboBoxAnalogSw.Items.Remove(sw_function_object[2]);
-                comboBoxAnalogSw.Items.Remove(sw_function_object[HdmiSw_Select]);
+                if (HdmiSw_Select > 0)
+                    comboBoxAnalogSw.Items.Remove(sw_function_object[HdmiSw_Select]);
                 
                 comboBoxAnalogSw.SelectedItem = sw_function_object[AnalogSw_Select];
             }
@@ -383,12 +384,13 @@ namespace KE201PTSetupApplication
                 HdmiSw_Select = 0;
             }
 
-            if (AnalogSw_Select > 0)
+            if (AnalogSw_Select >= 0)
             {
                 comboBoxHdmiSw.Items.Clear();
                 comboBoxHdmiSw.Items.AddRange(sw_function_object);
                 comboBoxHdmiSw.Items.Remove(sw_function_object[3]);
-                comboBoxHdmiSw.Items.Remove(sw_function_object[AnalogSw_Select]);
+                if (AnalogSw_Select > 0)
+                    comboBoxHdmiSw.Items.Remove(sw_function_object[AnalogSw_Select]);
                 comboBoxHdmiSw.SelectedItem = sw_function_object[HdmiSw_Select];
             }
         }

@@ -67,7 +67,15 @@ namespace KE201PTSetupApplication
                 m_serial_port.NewLine = "\r";
 
                 // オープン
-                m_serial_port.Open();
+                try
+                {
+                    m_serial_port.Open();
+                }
+                catch (Exception e2)
+                {
+                    MessageBox.Show(e2.Message);
+                    return;
+                }
 
                 // 設定データ書き込み
                 byte[] m_serial_recv_data = new byte[1024];
@@ -701,7 +709,15 @@ namespace KE201PTSetupApplication
                 m_serial_port.NewLine = "\r";
 
                 // オープン
-                m_serial_port.Open();
+                try
+                {
+                    m_serial_port.Open();
+                }
+                catch (Exception e2)
+                {
+                    MessageBox.Show(e2.Message);
+                    return;
+                }
 
                 // 設定データ要求
                 byte[] m_serial_recv_data = new byte[1024];

@@ -148,13 +148,20 @@ public class DeviceTests
     }
 
     [Fact]
-    public void temperature_read_fills_box()
+    public void temperature_read_fills_box_and_reports_a_port_gone()
     {
+        FormDriver driver;
         using (new UnitStandIn("COM7", "--tmp", "041.5"))
-        using (FormDriver driver = new FormDriver())
         {
+            driver = new FormDriver();
             driver.click("buttonTemperatureInfo");
             Assert.Equal("041.5", driver.text("textBoxTemperatureInfo"));
+        }
+        // ポートが抜かれたあとは、開けないことを表示する
+        using (driver)
+        {
+            driver.click("buttonTemperatureInfo");
+            Assert.Single(driver.messages);
         }
     }
 
@@ -210,6 +217,13 @@ public class DeviceTests
             driver.run(() => driver.call("buttonGetGainOffset_Click", null, EventArgs.Empty));
             Assert.Equal(Enumerable.Range(100, 12).Select(v => v.ToString("D4")), boxes.Select(driver.text));
             Assert.Empty(driver.messages);
+
+            // 空欄のまま設定すると、何も送らずにエラーを表示する
+            driver.find<TextBox>(boxes[0]).Text = "";
+            driver.run(() => driver.call("buttonSetGainOffset_Click", null, EventArgs.Empty));
+            Assert.Single(driver.messages);
+            driver.run(() => driver.call("buttonGetGainOffset_Click", null, EventArgs.Empty));
+            Assert.Equal("0100", driver.text(boxes[0]));
         }
     }
 
@@ -226,8 +240,10 @@ public class DeviceTests
             driver.menu("toolStripMenuItemCom");
             Assert.Equal(new[] { "Serial Port (COM7)", "Serial Port (COM12)" }, ports.DropDownItems.Cast<ToolStripItem>().Select(item => item.Text));
 
+            // 名前に COM 番号のほかの数字があっても、その COM 番号のポートを使う
+            ports.DropDownItems[1].Text = "Silicon Labs CP210x USB to UART Bridge (COM12)";
             driver.run(() => ports.DropDownItems[1].PerformClick());
-            Assert.Equal("選択ポート:Serial Port (COM12) 38400bps", driver.status());
+            Assert.Equal("選択ポート:Silicon Labs CP210x USB to UART Bridge (COM12) 38400bps", driver.status());
             driver.click("buttonTemperatureInfo");
             Assert.Equal("052.5", driver.text("textBoxTemperatureInfo"));
         }

@@ -68,6 +68,12 @@ public class ProductTests
             driver.commit("comboBoxAnalogSw", "信号 MUTE(オルタネイト)");
             Assert.DoesNotContain("信号 MUTE(オルタネイト)", driver.combo("comboBoxHdmiSw").Items.Cast<object>());
             Assert.Equal("外部機器 電源(オルタネイト)", driver.combo("comboBoxHdmiSw").SelectedItem);
+
+            // なしに戻すと、消えていた機能は相手側に戻る
+            driver.commit("comboBoxHdmiSw", "なし");
+            Assert.Contains("外部機器 電源(オルタネイト)", driver.combo("comboBoxAnalogSw").Items.Cast<object>());
+            driver.commit("comboBoxAnalogSw", "なし");
+            Assert.Contains("信号 MUTE(オルタネイト)", driver.combo("comboBoxHdmiSw").Items.Cast<object>());
         }
     }
 

@@ -732,8 +732,8 @@ namespace KE201PTSetupApplication
             toolStripStatusLabelPort.Text += baudrate;
             toolStripStatusLabelPort.Text += "bps";
 
-            Regex pattern = new Regex("[^0-9]");
-            select_com_port = "COM" + pattern.Replace(action_port_name, "");
+            Regex pattern = new Regex(@"COM[1-9][0-9]?[0-9]?");
+            select_com_port = pattern.Match(action_port_name).Value;
         }
         //COMポート選択メニューの動作***********************************************
 

@@ -222,7 +222,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 500;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return false;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -275,7 +283,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 500;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -413,7 +429,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 500;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -468,7 +492,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 2000;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -525,7 +557,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 2000;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -574,7 +614,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 500;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -629,7 +677,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 500;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -639,30 +695,39 @@ namespace KE201PTSetupApplication
 
                 int cmdvalue = 0;
 
-                cmdvalue = int.Parse(textBoxRgbGainR.Text);
-                tx_cmd_str += String.Format("{0:D4},", cmdvalue);
-                cmdvalue = int.Parse(textBoxRgbGainG.Text);
-                tx_cmd_str += String.Format("{0:D4},", cmdvalue);
-                cmdvalue = int.Parse(textBoxRgbGainB.Text);
-                tx_cmd_str += String.Format("{0:D4};", cmdvalue);
-                cmdvalue = int.Parse(textBoxRgbOffsetR.Text);
-                tx_cmd_str += String.Format("{0:D4},", cmdvalue);
-                cmdvalue = int.Parse(textBoxRgbOffsetG.Text);
-                tx_cmd_str += String.Format("{0:D4},", cmdvalue);
-                cmdvalue = int.Parse(textBoxRgbOffsetB.Text);
-                tx_cmd_str += String.Format("{0:D4};", cmdvalue);
-                cmdvalue = int.Parse(textBoxYuvGainY.Text);
-                tx_cmd_str += String.Format("{0:D4},", cmdvalue);
-                cmdvalue = int.Parse(textBoxYuvGainU.Text);
-                tx_cmd_str += String.Format("{0:D4},", cmdvalue);
-                cmdvalue = int.Parse(textBoxYuvGainV.Text);
-                tx_cmd_str += String.Format("{0:D4};", cmdvalue);
-                cmdvalue = int.Parse(textBoxYuvOffsetY.Text);
-                tx_cmd_str += String.Format("{0:D4},", cmdvalue);
-                cmdvalue = int.Parse(textBoxYuvOffsetU.Text);
-                tx_cmd_str += String.Format("{0:D4},", cmdvalue);
-                cmdvalue = int.Parse(textBoxYuvOffsetV.Text);
-                tx_cmd_str += String.Format("{0:D4};", cmdvalue);
+                try
+                {
+                    cmdvalue = int.Parse(textBoxRgbGainR.Text);
+                    tx_cmd_str += String.Format("{0:D4},", cmdvalue);
+                    cmdvalue = int.Parse(textBoxRgbGainG.Text);
+                    tx_cmd_str += String.Format("{0:D4},", cmdvalue);
+                    cmdvalue = int.Parse(textBoxRgbGainB.Text);
+                    tx_cmd_str += String.Format("{0:D4};", cmdvalue);
+                    cmdvalue = int.Parse(textBoxRgbOffsetR.Text);
+                    tx_cmd_str += String.Format("{0:D4},", cmdvalue);
+                    cmdvalue = int.Parse(textBoxRgbOffsetG.Text);
+                    tx_cmd_str += String.Format("{0:D4},", cmdvalue);
+                    cmdvalue = int.Parse(textBoxRgbOffsetB.Text);
+                    tx_cmd_str += String.Format("{0:D4};", cmdvalue);
+                    cmdvalue = int.Parse(textBoxYuvGainY.Text);
+                    tx_cmd_str += String.Format("{0:D4},", cmdvalue);
+                    cmdvalue = int.Parse(textBoxYuvGainU.Text);
+                    tx_cmd_str += String.Format("{0:D4},", cmdvalue);
+                    cmdvalue = int.Parse(textBoxYuvGainV.Text);
+                    tx_cmd_str += String.Format("{0:D4};", cmdvalue);
+                    cmdvalue = int.Parse(textBoxYuvOffsetY.Text);
+                    tx_cmd_str += String.Format("{0:D4},", cmdvalue);
+                    cmdvalue = int.Parse(textBoxYuvOffsetU.Text);
+                    tx_cmd_str += String.Format("{0:D4},", cmdvalue);
+                    cmdvalue = int.Parse(textBoxYuvOffsetV.Text);
+                    tx_cmd_str += String.Format("{0:D4};", cmdvalue);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    serial_com.Close();
+                    return;
+                }
 
                 //問い合わせ
                 serial_com.WriteLine(tx_cmd_str);
@@ -706,7 +771,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 2000;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -764,7 +837,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 2000;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -820,7 +901,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 2000;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -859,7 +948,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 2000;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
@@ -898,7 +995,15 @@ namespace KE201PTSetupApplication
                 serial_com.ReadTimeout = 3000;
                 serial_com.NewLine = "\r";
                 //接続
-                serial_com.Open();
+                try
+                {
+                    serial_com.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return false;
+                }
 
                 //受信用
                 byte[] input_data = new byte[1024];
