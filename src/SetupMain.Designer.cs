@@ -153,7 +153,7 @@ namespace KE201PTSetupApplication
             this.groupBoxGainOffset = new System.Windows.Forms.GroupBox();
             this.groupBoxInputSelect = new System.Windows.Forms.GroupBox();
             this.buttonAnalogSelect = new System.Windows.Forms.Button();
-            this.buttonHdmiSelsect = new System.Windows.Forms.Button();
+            this.buttonHdmiSelect = new System.Windows.Forms.Button();
             this.buttonDefaultSetting = new System.Windows.Forms.Button();
             this.buttonHDBaseTSciCheck = new System.Windows.Forms.Button();
             this.buttonSetGainOffset = new System.Windows.Forms.Button();
@@ -204,7 +204,7 @@ namespace KE201PTSetupApplication
             this.textBoxVs100Version = new System.Windows.Forms.TextBox();
             this.labelVs100Version = new System.Windows.Forms.Label();
             this.labelFpgaVersion = new System.Windows.Forms.Label();
-            this.labelSoftVerison = new System.Windows.Forms.Label();
+            this.labelSoftVersion = new System.Windows.Forms.Label();
             this.textBoxFpgaVersion = new System.Windows.Forms.TextBox();
             this.textBoxSoftVersion = new System.Windows.Forms.TextBox();
             this.buttonResetData = new System.Windows.Forms.Button();
@@ -1725,7 +1725,7 @@ namespace KE201PTSetupApplication
             // groupBoxInputSelect
             // 
             this.groupBoxInputSelect.Controls.Add(this.buttonAnalogSelect);
-            this.groupBoxInputSelect.Controls.Add(this.buttonHdmiSelsect);
+            this.groupBoxInputSelect.Controls.Add(this.buttonHdmiSelect);
             this.groupBoxInputSelect.Location = new System.Drawing.Point(223, 84);
             this.groupBoxInputSelect.Name = "groupBoxInputSelect";
             this.groupBoxInputSelect.Size = new System.Drawing.Size(226, 54);
@@ -1744,16 +1744,16 @@ namespace KE201PTSetupApplication
             this.buttonAnalogSelect.UseVisualStyleBackColor = true;
             this.buttonAnalogSelect.Click += new System.EventHandler(this.buttonAnalogSelect_Click);
             // 
-            // buttonHdmiSelsect
+            // buttonHdmiSelect
             // 
-            this.buttonHdmiSelsect.ForeColor = System.Drawing.Color.Black;
-            this.buttonHdmiSelsect.Location = new System.Drawing.Point(17, 17);
-            this.buttonHdmiSelsect.Name = "buttonHdmiSelsect";
-            this.buttonHdmiSelsect.Size = new System.Drawing.Size(81, 31);
-            this.buttonHdmiSelsect.TabIndex = 176;
-            this.buttonHdmiSelsect.Text = "HDMI選択";
-            this.buttonHdmiSelsect.UseVisualStyleBackColor = true;
-            this.buttonHdmiSelsect.Click += new System.EventHandler(this.buttonHdmiSelsect_Click);
+            this.buttonHdmiSelect.ForeColor = System.Drawing.Color.Black;
+            this.buttonHdmiSelect.Location = new System.Drawing.Point(17, 17);
+            this.buttonHdmiSelect.Name = "buttonHdmiSelect";
+            this.buttonHdmiSelect.Size = new System.Drawing.Size(81, 31);
+            this.buttonHdmiSelect.TabIndex = 176;
+            this.buttonHdmiSelect.Text = "HDMI選択";
+            this.buttonHdmiSelect.UseVisualStyleBackColor = true;
+            this.buttonHdmiSelect.Click += new System.EventHandler(this.buttonHdmiSelect_Click);
             // 
             // buttonDefaultSetting
             // 
@@ -2187,7 +2187,7 @@ namespace KE201PTSetupApplication
             this.groupBoxVersion.Controls.Add(this.textBoxVs100Version);
             this.groupBoxVersion.Controls.Add(this.labelVs100Version);
             this.groupBoxVersion.Controls.Add(this.labelFpgaVersion);
-            this.groupBoxVersion.Controls.Add(this.labelSoftVerison);
+            this.groupBoxVersion.Controls.Add(this.labelSoftVersion);
             this.groupBoxVersion.Controls.Add(this.textBoxFpgaVersion);
             this.groupBoxVersion.Controls.Add(this.textBoxSoftVersion);
             this.groupBoxVersion.Controls.Add(this.buttonGetVer);
@@ -2244,15 +2244,15 @@ namespace KE201PTSetupApplication
             this.labelFpgaVersion.TabIndex = 133;
             this.labelFpgaVersion.Text = "FPGA";
             // 
-            // labelSoftVerison
+            // labelSoftVersion
             // 
-            this.labelSoftVerison.AutoSize = true;
-            this.labelSoftVerison.ForeColor = System.Drawing.Color.Black;
-            this.labelSoftVerison.Location = new System.Drawing.Point(8, 21);
-            this.labelSoftVerison.Name = "labelSoftVerison";
-            this.labelSoftVerison.Size = new System.Drawing.Size(34, 12);
-            this.labelSoftVerison.TabIndex = 131;
-            this.labelSoftVerison.Text = "SOFT";
+            this.labelSoftVersion.AutoSize = true;
+            this.labelSoftVersion.ForeColor = System.Drawing.Color.Black;
+            this.labelSoftVersion.Location = new System.Drawing.Point(8, 21);
+            this.labelSoftVersion.Name = "labelSoftVersion";
+            this.labelSoftVersion.Size = new System.Drawing.Size(34, 12);
+            this.labelSoftVersion.TabIndex = 131;
+            this.labelSoftVersion.Text = "SOFT";
             // 
             // textBoxFpgaVersion
             // 

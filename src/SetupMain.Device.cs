@@ -208,7 +208,7 @@ namespace KE201PTSetupApplication
             }
         }
 
-        private bool read_pruduct_version()
+        private bool read_product_version()
         {
             //シリアル通信情報
             using (SerialPort serial_com = new SerialPort(
@@ -266,7 +266,7 @@ namespace KE201PTSetupApplication
 
         private void buttonGetVer_Click(object sender, EventArgs e)
         {
-            read_pruduct_version();
+            read_product_version();
         }
 
         private void buttonTemperatureInfo_Click(object sender, EventArgs e)
@@ -887,7 +887,7 @@ namespace KE201PTSetupApplication
             init_com_port(false);
         }
 
-        private void buttonHdmiSelsect_Click(object sender, EventArgs e)
+        private void buttonHdmiSelect_Click(object sender, EventArgs e)
         {
             //シリアル通信情報
             using (SerialPort serial_com = new SerialPort(
@@ -981,7 +981,7 @@ namespace KE201PTSetupApplication
             }
         }
 
-        private bool read_puroduct_connect()
+        private bool read_product_connect()
         {
             //シリアル通信情報
             using (SerialPort serial_com = new SerialPort(
@@ -1055,14 +1055,14 @@ namespace KE201PTSetupApplication
             toolStripProgressBar1.Value = 3;
 
             //Ver取得
-            if (read_pruduct_version())
+            if (read_product_version())
             {
-                String pruduct_type = textBoxSoftVersion.Text.Substring(0, 3);
+                String product_type = textBoxSoftVersion.Text.Substring(0, 3);
 
                 String str;        //結果メッセージ
 
                 //KE-201PT なら
-                if (pruduct_type == "1.0")
+                if (product_type == "1.0")
                 {
                     if ((textBoxSoftVersion.Text == "1.06") ||
                         (textBoxSoftVersion.Text == "1.07"))
@@ -1085,11 +1085,11 @@ namespace KE201PTSetupApplication
                         str = "確認失敗!!";
                     }
                 }
-                else if (pruduct_type == "S20")
+                else if (product_type == "S20")
                 {
                     toolStripProgressBar1.Value = 6;
 
-                    bool result = read_puroduct_connect();        //接続確認
+                    bool result = read_product_connect();        //接続確認
 
                     if ((textBoxSoftVersion.Text == "S200") || (textBoxSoftVersion.Text == "S201") || (textBoxSoftVersion.Text == "S202") || (textBoxSoftVersion.Text == "S203"))
                     {
@@ -1124,11 +1124,11 @@ namespace KE201PTSetupApplication
                     }
                     str += textBoxSoftVersion.Text;
                 }
-                else if (pruduct_type == "P20")
+                else if (product_type == "P20")
                 {
                     toolStripProgressBar1.Value = 6;
 
-                    bool result = read_puroduct_connect();        //接続確認
+                    bool result = read_product_connect();        //接続確認
 
                     if ((textBoxSoftVersion.Text == "P200") || (textBoxSoftVersion.Text == "P201") || (textBoxSoftVersion.Text == "P202") || (textBoxSoftVersion.Text == "P203"))
                     {

@@ -740,9 +740,9 @@ namespace KE201PTSetupApplication
         //BaudRate選択メニューの動作************************************************
         private void toolStripMenuItemBaudrate_DropDownClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            string action_baudarate = e.ClickedItem.Text;
+            string action_baudrate = e.ClickedItem.Text;
 
-            baudrate = action_baudarate;
+            baudrate = action_baudrate;
             toolStripStatusLabelPort.Text = "選択ポート:";
             toolStripStatusLabelPort.Text += select_com_port_name;
             toolStripStatusLabelPort.Text += " ";

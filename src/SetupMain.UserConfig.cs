@@ -102,19 +102,19 @@ namespace KE201PTSetupApplication
             this.comboBoxExtControlPowerScreenLink.SelectedIndex = 0;
 
             this.comboBoxExtControlPowerRepeat.Items.Clear();
-            this.comboBoxExtControlPowerRepeat.Items.AddRange(external_conrtol_repeat_object);
+            this.comboBoxExtControlPowerRepeat.Items.AddRange(external_control_repeat_object);
             this.comboBoxExtControlPowerRepeat.SelectedIndex = 0;
 
             this.comboBoxExtControlPowerRepeatDelay.Items.Clear();
-            this.comboBoxExtControlPowerRepeatDelay.Items.AddRange(external_conrtol_repeat_delay_object);
+            this.comboBoxExtControlPowerRepeatDelay.Items.AddRange(external_control_repeat_delay_object);
             this.comboBoxExtControlPowerRepeatDelay.SelectedIndex = 1;
 
             this.comboBoxExtControlAVMuteRepeat.Items.Clear();
-            this.comboBoxExtControlAVMuteRepeat.Items.AddRange(external_conrtol_repeat_object);
+            this.comboBoxExtControlAVMuteRepeat.Items.AddRange(external_control_repeat_object);
             this.comboBoxExtControlAVMuteRepeat.SelectedIndex = 0;
 
             this.comboBoxExtControlAVMuteRepeatDelay.Items.Clear();
-            this.comboBoxExtControlAVMuteRepeatDelay.Items.AddRange(external_conrtol_repeat_delay_object);
+            this.comboBoxExtControlAVMuteRepeatDelay.Items.AddRange(external_control_repeat_delay_object);
             this.comboBoxExtControlAVMuteRepeatDelay.SelectedIndex = 1;
 
             this.textBoxFreeCommand1.Text = "";
@@ -177,15 +177,15 @@ namespace KE201PTSetupApplication
                 this.comboBoxParallelOut3.SelectedItem = parallel_out_function_object_v106_to_v206[5];
 
                 this.comboBoxExtControlPowerCommand.Items.Clear();
-                this.comboBoxExtControlPowerCommand.Items.AddRange(external_conrtol_products_object_v105_v106);
+                this.comboBoxExtControlPowerCommand.Items.AddRange(external_control_products_object_v105_v106);
                 this.comboBoxExtControlPowerCommand.SelectedIndex = 0;
 
                 this.comboBoxExtControlPowerDisableTime.Items.Clear();
-                this.comboBoxExtControlPowerDisableTime.Items.AddRange(external_conrtol_disable_time_object_v104_v105_v106);
+                this.comboBoxExtControlPowerDisableTime.Items.AddRange(external_control_disable_time_object_v104_v105_v106);
                 this.comboBoxExtControlPowerDisableTime.SelectedIndex = 0;
 
                 this.comboBoxExtControlAVMuteCommand.Items.Clear();
-                this.comboBoxExtControlAVMuteCommand.Items.AddRange(external_conrtol_products_object_v105_v106);
+                this.comboBoxExtControlAVMuteCommand.Items.AddRange(external_control_products_object_v105_v106);
                 this.comboBoxExtControlAVMuteCommand.SelectedIndex = 0;
             }
             else if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v105)
@@ -232,15 +232,15 @@ namespace KE201PTSetupApplication
                 this.comboBoxParallelOut3.SelectedItem = parallel_out_function_object_v105[5];
 
                 this.comboBoxExtControlPowerCommand.Items.Clear();
-                this.comboBoxExtControlPowerCommand.Items.AddRange(external_conrtol_products_object_v105_v106);
+                this.comboBoxExtControlPowerCommand.Items.AddRange(external_control_products_object_v105_v106);
                 this.comboBoxExtControlPowerCommand.SelectedIndex = 0;
 
                 this.comboBoxExtControlPowerDisableTime.Items.Clear();
-                this.comboBoxExtControlPowerDisableTime.Items.AddRange(external_conrtol_disable_time_object_v104_v105_v106);
+                this.comboBoxExtControlPowerDisableTime.Items.AddRange(external_control_disable_time_object_v104_v105_v106);
                 this.comboBoxExtControlPowerDisableTime.SelectedIndex = 0;
 
                 this.comboBoxExtControlAVMuteCommand.Items.Clear();
-                this.comboBoxExtControlAVMuteCommand.Items.AddRange(external_conrtol_products_object_v105_v106);
+                this.comboBoxExtControlAVMuteCommand.Items.AddRange(external_control_products_object_v105_v106);
                 this.comboBoxExtControlAVMuteCommand.SelectedIndex = 0;
             }
             else if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v104)
@@ -287,15 +287,15 @@ namespace KE201PTSetupApplication
                 this.comboBoxParallelOut3.SelectedItem = parallel_out_function_object_v104[5];
 
                 this.comboBoxExtControlPowerCommand.Items.Clear();
-                this.comboBoxExtControlPowerCommand.Items.AddRange(external_conrtol_products_object_v104);
+                this.comboBoxExtControlPowerCommand.Items.AddRange(external_control_products_object_v104);
                 this.comboBoxExtControlPowerCommand.SelectedIndex = 0;
 
                 this.comboBoxExtControlPowerDisableTime.Items.Clear();
-                this.comboBoxExtControlPowerDisableTime.Items.AddRange(external_conrtol_disable_time_object_v104_v105_v106);
+                this.comboBoxExtControlPowerDisableTime.Items.AddRange(external_control_disable_time_object_v104_v105_v106);
                 this.comboBoxExtControlPowerDisableTime.SelectedIndex = 0;
 
                 this.comboBoxExtControlAVMuteCommand.Items.Clear();
-                this.comboBoxExtControlAVMuteCommand.Items.AddRange(external_conrtol_products_object_v104);
+                this.comboBoxExtControlAVMuteCommand.Items.AddRange(external_control_products_object_v104);
                 this.comboBoxExtControlAVMuteCommand.SelectedIndex = 0;
             }
             else
@@ -370,15 +370,15 @@ namespace KE201PTSetupApplication
                 }
 
                 this.comboBoxExtControlPowerCommand.Items.Clear();
-                this.comboBoxExtControlPowerCommand.Items.AddRange(external_conrtol_products_object);
+                this.comboBoxExtControlPowerCommand.Items.AddRange(external_control_products_object);
                 this.comboBoxExtControlPowerCommand.SelectedIndex = 0;
 
                 this.comboBoxExtControlPowerDisableTime.Items.Clear();
-                this.comboBoxExtControlPowerDisableTime.Items.AddRange(external_conrtol_disable_time_object);
+                this.comboBoxExtControlPowerDisableTime.Items.AddRange(external_control_disable_time_object);
                 this.comboBoxExtControlPowerDisableTime.SelectedIndex = 0;
 
                 this.comboBoxExtControlAVMuteCommand.Items.Clear();
-                this.comboBoxExtControlAVMuteCommand.Items.AddRange(external_conrtol_products_object);
+                this.comboBoxExtControlAVMuteCommand.Items.AddRange(external_control_products_object);
                 this.comboBoxExtControlAVMuteCommand.SelectedIndex = 0;
             }
 

@@ -172,7 +172,7 @@ namespace KE201PTSetupApplication
         private System.Windows.Forms.TabPage tabPage4;
         private System.Windows.Forms.GroupBox groupBoxVersion;
         private System.Windows.Forms.Label labelFpgaVersion;
-        private System.Windows.Forms.Label labelSoftVerison;
+        private System.Windows.Forms.Label labelSoftVersion;
         private System.Windows.Forms.TextBox textBoxFpgaVersion;
         private System.Windows.Forms.TextBox textBoxSoftVersion;
         private System.Windows.Forms.GroupBox groupBoxTemperature;
@@ -228,7 +228,7 @@ namespace KE201PTSetupApplication
         private System.Windows.Forms.Button buttonDefaultSetting;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemBaudrate;
         private System.Windows.Forms.Button buttonAnalogSelect;
-        private System.Windows.Forms.Button buttonHdmiSelsect;
+        private System.Windows.Forms.Button buttonHdmiSelect;
         private System.Windows.Forms.GroupBox groupBoxInputSelect;
         private System.Windows.Forms.GroupBox groupBoxBasicVideo;
         private System.Windows.Forms.GroupBox groupBoxBasicHdmiVideo;
@@ -267,7 +267,7 @@ namespace KE201PTSetupApplication
         private void init_com_port(bool init_comport)
         {
             bool init_com_port_flag = false;
-            bool recommed_usb_serial = false;
+            bool recommend_usb_serial = false;
             Regex com = new Regex(@"(COM[1-9][0-9]?[0-9]?)");
 
             ManagementClass mcPnPEntity = new ManagementClass("Win32_PnPEntity");
@@ -303,7 +303,7 @@ namespace KE201PTSetupApplication
                             Regex devid = new Regex(@"0403");
                             Regex devid2 = new Regex(@"6015");
 
-                            if (recommed_usb_serial == false)
+                            if (recommend_usb_serial == false)
                             {
                                 if (devid.IsMatch(deviceID) == true)
                                 {
@@ -315,7 +315,7 @@ namespace KE201PTSetupApplication
                                     toolStripStatusLabelPort.Text += "bps";
                                     if (devid2.IsMatch(deviceID) == true)
                                     {
-                                        recommed_usb_serial = true;
+                                        recommend_usb_serial = true;
                                     }
                                 }
                             }
@@ -409,7 +409,7 @@ namespace KE201PTSetupApplication
         private object[] control_com_baudrate_object = { "4800bps", "9600bps", "19200bps", "38400bps" };
         private object[] control_com_parity_object = { "NONE", "ODD", "EVEN" };
         private object[] control_com_stopbit_object = { "1bit", "2bit" };
-        private object[] external_conrtol_products_object_v104 =
+        private object[] external_control_products_object_v104 =
         {
             "Panasonic PJ1",
             "Panasonic PJ2",
@@ -428,7 +428,7 @@ namespace KE201PTSetupApplication
             "CASIO PJ"
         };
 
-        private object[] external_conrtol_products_object_v105_v106 =
+        private object[] external_control_products_object_v105_v106 =
         {
             "Panasonic PJ1",
             "Panasonic PJ2",
@@ -449,7 +449,7 @@ namespace KE201PTSetupApplication
             "CASIO PJ2"
         };
 
-        private object[] external_conrtol_products_object =
+        private object[] external_control_products_object =
         {
             "Panasonic PJ1",
             "Panasonic PJ2",
@@ -471,10 +471,10 @@ namespace KE201PTSetupApplication
             "FREE コマンド"
         };
 
-        private object[] external_conrtol_repeat_object = { "0", "1", "2", "3", "4", "5" };
-        private object[] external_conrtol_repeat_delay_object = { "0", "0.5秒", "1秒", "1.5秒", "2秒", "2.5秒", "3秒", "3.5秒", "4秒", "4.5秒", "5秒" };
-        private object[] external_conrtol_disable_time_object_v104_v105_v106 = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "15", "20", "30", "45", "60" };
-        private object[] external_conrtol_disable_time_object = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "15", "20", "30", "45", "60", "90", "120" };
+        private object[] external_control_repeat_object = { "0", "1", "2", "3", "4", "5" };
+        private object[] external_control_repeat_delay_object = { "0", "0.5秒", "1秒", "1.5秒", "2秒", "2.5秒", "3秒", "3.5秒", "4秒", "4.5秒", "5秒" };
+        private object[] external_control_disable_time_object_v104_v105_v106 = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "15", "20", "30", "45", "60" };
+        private object[] external_control_disable_time_object = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "15", "20", "30", "45", "60", "90", "120" };
 
 
         private object[] audio_dimmer_object = { "-6dB", "-12dB", "-18dB" };
