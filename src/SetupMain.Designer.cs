@@ -267,7 +267,7 @@ namespace KE201PTSetupApplication
             this.comboBoxHdmiSw.Name = "comboBoxHdmiSw";
             this.comboBoxHdmiSw.Size = new System.Drawing.Size(199, 20);
             this.comboBoxHdmiSw.TabIndex = 52;
-            this.comboBoxHdmiSw.SelectionChangeCommitted += new System.EventHandler(this.comboBoxHdmiSw_SelectedIndexChanged);
+            this.comboBoxHdmiSw.SelectionChangeCommitted += new System.EventHandler(this.comboBoxHdmiSw_SelectionChangeCommitted);
             // 
             // menuStrip1
             // 
@@ -413,7 +413,7 @@ namespace KE201PTSetupApplication
             this.comboBoxAnalogSw.Name = "comboBoxAnalogSw";
             this.comboBoxAnalogSw.Size = new System.Drawing.Size(199, 20);
             this.comboBoxAnalogSw.TabIndex = 54;
-            this.comboBoxAnalogSw.SelectionChangeCommitted += new System.EventHandler(this.comboBoxAnalogSw_SelectedIndexChanged);
+            this.comboBoxAnalogSw.SelectionChangeCommitted += new System.EventHandler(this.comboBoxAnalogSw_SelectionChangeCommitted);
             // 
             // groupBoxFunctionParallelIn
             // 
@@ -449,7 +449,7 @@ namespace KE201PTSetupApplication
             this.comboBoxParallelIn3.Name = "comboBoxParallelIn3";
             this.comboBoxParallelIn3.Size = new System.Drawing.Size(207, 20);
             this.comboBoxParallelIn3.TabIndex = 61;
-            this.comboBoxParallelIn3.SelectionChangeCommitted += new System.EventHandler(this.comboBoxParallelIn3_SelectedIndexChanged);
+            this.comboBoxParallelIn3.SelectionChangeCommitted += new System.EventHandler(this.comboBoxParallelIn3_SelectionChangeCommitted);
             // 
             // labelParallelIn2
             // 
@@ -480,7 +480,7 @@ namespace KE201PTSetupApplication
             this.comboBoxParallelIn2.Name = "comboBoxParallelIn2";
             this.comboBoxParallelIn2.Size = new System.Drawing.Size(207, 20);
             this.comboBoxParallelIn2.TabIndex = 59;
-            this.comboBoxParallelIn2.SelectionChangeCommitted += new System.EventHandler(this.comboBoxParallelIn2_SelectedIndexChanged);
+            this.comboBoxParallelIn2.SelectionChangeCommitted += new System.EventHandler(this.comboBoxParallelIn2_SelectionChangeCommitted);
             // 
             // comboBoxParallelIn1
             // 
@@ -491,7 +491,7 @@ namespace KE201PTSetupApplication
             this.comboBoxParallelIn1.Name = "comboBoxParallelIn1";
             this.comboBoxParallelIn1.Size = new System.Drawing.Size(207, 20);
             this.comboBoxParallelIn1.TabIndex = 57;
-            this.comboBoxParallelIn1.SelectionChangeCommitted += new System.EventHandler(this.comboBoxParallelIn1_SelectedIndexChanged);
+            this.comboBoxParallelIn1.SelectionChangeCommitted += new System.EventHandler(this.comboBoxParallelIn1_SelectionChangeCommitted);
             // 
             // groupBoxFunctionParallelOut
             // 

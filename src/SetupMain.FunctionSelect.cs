@@ -348,7 +348,7 @@ namespace KE201PTSetupApplication
         }
 
         //-----------------------------HDMI SWコンボボックス--------------------------//
-        private void comboBoxHdmiSw_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxHdmiSw_SelectionChangeCommitted(object sender, EventArgs e)
         {
             int HdmiSw_Select = get_hdmisw_index();
    
@@ -372,7 +372,7 @@ namespace KE201PTSetupApplication
             }
         }
 
-        private void comboBoxAnalogSw_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxAnalogSw_SelectionChangeCommitted(object sender, EventArgs e)
         {
             int HdmiSw_Select = get_hdmisw_index();
           
@@ -396,7 +396,7 @@ namespace KE201PTSetupApplication
         }
 
         //---------------------プロダクトタイプ入力Iコンボボックス-------------------------//
-        private void comboBoxParallelIn1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxParallelIn1_SelectionChangeCommitted(object sender, EventArgs e)
         {
             int parallelIn1_Select = get_parallel_in1_index();
  

@@ -11,7 +11,7 @@ namespace KE201PTSetupApplication
     public partial class SetupMain : Form
     {
         //パラレルスイッチ入力１でパラレルスイッチ入力、２で各パラレルスイッチ入力機能が重複しないように選択を制限（入力側）（V1.04用）
-        private void comboBoxParallelIn2_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxParallelIn2_SelectionChangeCommitted(object sender, EventArgs e)
         {
             int parallelInIndex1 = get_parallel_in1_index();
             int parallelInIndex2 = get_parallel_in2_index();
@@ -367,7 +367,7 @@ namespace KE201PTSetupApplication
         }
 
         //パラレルスイッチ入力３でパラレルスイッチ入力、２で各パラレルスイッチ入力機能が重複しないように選択を制限（入力側）（V1.04用）
-        private void comboBoxParallelIn3_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxParallelIn3_SelectionChangeCommitted(object sender, EventArgs e)
         {
             int parallelInIndex1 = get_parallel_in1_index();
             int parallelInIndex2 = get_parallel_in2_index();
