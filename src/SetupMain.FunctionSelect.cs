@@ -17,44 +17,44 @@ namespace KE201PTSetupApplication
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v106_to_v107)
             {
-                for (index = 0; index < (parallel_in_function_object_v106.Length + 0); index++)
+                for (index = 0; index < parallel_in_function_object_v106.Length; index++)
                 {
-                    if (item == parallel_in_function_object_v106[index - 0]) return index;
+                    if (item == parallel_in_function_object_v106[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v105)
             {
-                for (index = 0; index < (parallel_in_function_object_v104_v105.Length + 0); index++)
+                for (index = 0; index < parallel_in_function_object_v104_v105.Length; index++)
                 {
-                    if (item == parallel_in_function_object_v104_v105[index - 0]) return index;
+                    if (item == parallel_in_function_object_v104_v105[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v104)
             {
-                for (index = 0; index < (parallel_in_function_object_v104_v105.Length + 0); index++)
+                for (index = 0; index < parallel_in_function_object_v104_v105.Length; index++)
                 {
-                    if (item == parallel_in_function_object_v104_v105[index - 0]) return index;
+                    if (item == parallel_in_function_object_v104_v105[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex >= KE201PT_v205)
             {
-                for (index = 0; index < (parallel_in_function_object.Length + 0); index++)
+                for (index = 0; index < parallel_in_function_object.Length; index++)
                 {
-                    if (item == parallel_in_function_object[index - 0]) return index;
+                    if (item == parallel_in_function_object[index]) return index;
                 }
                 return -1;
             }
 
 
-            for (index = 0; index < (parallel_in_function_object_v204.Length + 0); index++)
+            for (index = 0; index < parallel_in_function_object_v204.Length; index++)
             {
-                if (item == parallel_in_function_object_v204[index - 0]) return index;
+                if (item == parallel_in_function_object_v204[index]) return index;
             }
             return -1;
 
@@ -68,43 +68,43 @@ namespace KE201PTSetupApplication
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v106_to_v107)
             {
-                for (index = 0; index < (parallel_in_function_object_v106.Length + 0); index++)
+                for (index = 0; index < parallel_in_function_object_v106.Length; index++)
                 {
-                    if (item == parallel_in_function_object_v106[index - 0]) return index;
+                    if (item == parallel_in_function_object_v106[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v105)
             {
-                for (index = 0; index < (parallel_in_function_object_v104_v105.Length + 0); index++)
+                for (index = 0; index < parallel_in_function_object_v104_v105.Length; index++)
                 {
-                    if (item == parallel_in_function_object_v104_v105[index - 0]) return index;
+                    if (item == parallel_in_function_object_v104_v105[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v104)
             {
-                for (index = 0; index < (parallel_in_function_object_v104_v105.Length + 0); index++)
+                for (index = 0; index < parallel_in_function_object_v104_v105.Length; index++)
                 {
-                    if (item == parallel_in_function_object_v104_v105[index - 0]) return index;
+                    if (item == parallel_in_function_object_v104_v105[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex >= KE201PT_v205)
             {
-                for (index = 0; index < (parallel_in_function_object.Length + 0); index++)
+                for (index = 0; index < parallel_in_function_object.Length; index++)
                 {
-                    if (item == parallel_in_function_object[index - 0]) return index;
+                    if (item == parallel_in_function_object[index]) return index;
                 }
                 return -1;
             }
 
-            for (index = 0; index < (parallel_in_function_object_v204.Length + 0); index++)
+            for (index = 0; index < parallel_in_function_object_v204.Length; index++)
             {
-                if (item == parallel_in_function_object_v204[index - 0]) return index;
+                if (item == parallel_in_function_object_v204[index]) return index;
             }
             return -1;
         }
@@ -116,27 +116,27 @@ namespace KE201PTSetupApplication
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v106_to_v107)
             {
-                for (index = 0; index < (parallel_out_function_object_v106_to_v206.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v106_to_v206.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v106_to_v206[index - 0]) return index;
+                    if (item == parallel_out_function_object_v106_to_v206[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v105)
             {
-                for (index = 0; index < (parallel_out_function_object_v105.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v105.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v105[index - 0]) return index;
+                    if (item == parallel_out_function_object_v105[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v104)
             {
-                for (index = 0; index < (parallel_out_function_object_v104.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v104.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v104[index - 0]) return index;
+                    if (item == parallel_out_function_object_v104[index]) return index;
                 }
                 return -1;
             }
@@ -151,16 +151,16 @@ namespace KE201PTSetupApplication
             || (comboBoxProductSelect.SelectedIndex == KE201ST_v206)
             )
             {
-                for (index = 0; index < (parallel_out_function_object_v106_to_v206.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v106_to_v206.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v106_to_v206[index - 0]) return index;
+                    if (item == parallel_out_function_object_v106_to_v206[index]) return index;
                 }
                 return -1;
             }
 
-            for (index = 0; index < (parallel_out_function_object.Length + 0); index++)
+            for (index = 0; index < parallel_out_function_object.Length; index++)
             {
-                if (item == parallel_out_function_object[index - 0]) return index;
+                if (item == parallel_out_function_object[index]) return index;
             }
             return -1;
         }
@@ -172,27 +172,27 @@ namespace KE201PTSetupApplication
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v106_to_v107)
             {
-                for (index = 0; index < (parallel_out_function_object_v106_to_v206.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v106_to_v206.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v106_to_v206[index - 0]) return index;
+                    if (item == parallel_out_function_object_v106_to_v206[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v105)
             {
-                for (index = 0; index < (parallel_out_function_object_v105.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v105.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v105[index - 0]) return index;
+                    if (item == parallel_out_function_object_v105[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v104)
             {
-                for (index = 0; index < (parallel_out_function_object_v104.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v104.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v104[index - 0]) return index;
+                    if (item == parallel_out_function_object_v104[index]) return index;
                 }
                 return -1;
             }
@@ -207,16 +207,16 @@ namespace KE201PTSetupApplication
             || (comboBoxProductSelect.SelectedIndex == KE201ST_v206)
             )
             {
-                for (index = 0; index < (parallel_out_function_object_v106_to_v206.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v106_to_v206.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v106_to_v206[index - 0]) return index;
+                    if (item == parallel_out_function_object_v106_to_v206[index]) return index;
                 }
                 return -1;
             }
 
-            for (index = 0; index < (parallel_out_function_object.Length + 0); index++)
+            for (index = 0; index < parallel_out_function_object.Length; index++)
             {
-                if (item == parallel_out_function_object[index - 0]) return index;
+                if (item == parallel_out_function_object[index]) return index;
             }
             return -1;
         }
@@ -228,27 +228,27 @@ namespace KE201PTSetupApplication
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v106_to_v107)
             {
-                for (index = 0; index < (parallel_out_function_object_v106_to_v206.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v106_to_v206.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v106_to_v206[index - 0]) return index;
+                    if (item == parallel_out_function_object_v106_to_v206[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v105)
             {
-                for (index = 0; index < (parallel_out_function_object_v105.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v105.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v105[index - 0]) return index;
+                    if (item == parallel_out_function_object_v105[index]) return index;
                 }
                 return -1;
             }
 
             if (comboBoxProductSelect.SelectedIndex == KE201PT_v104)
             {
-                for (index = 0; index < (parallel_out_function_object_v104.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v104.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v104[index - 0]) return index;
+                    if (item == parallel_out_function_object_v104[index]) return index;
                 }
                 return -1;
             }
@@ -263,16 +263,16 @@ namespace KE201PTSetupApplication
             || (comboBoxProductSelect.SelectedIndex == KE201ST_v206)
             )
             {
-                for (index = 0; index < (parallel_out_function_object_v106_to_v206.Length + 0); index++)
+                for (index = 0; index < parallel_out_function_object_v106_to_v206.Length; index++)
                 {
-                    if (item == parallel_out_function_object_v106_to_v206[index - 0]) return index;
+                    if (item == parallel_out_function_object_v106_to_v206[index]) return index;
                 }
                 return -1;
             }
 
-            for (index = 0; index < (parallel_out_function_object.Length + 0); index++)
+            for (index = 0; index < parallel_out_function_object.Length; index++)
             {
-                if (item == parallel_out_function_object[index - 0]) return index;
+                if (item == parallel_out_function_object[index]) return index;
             }
             return -1;
         }
