@@ -24,24 +24,6 @@ namespace KE201PTSetupApplication
         public static readonly int KE201PT_v207 = 11;
         public static readonly int KE201ST_v207 = 12;
 
-        // 製品バージョン(値は上のフィールドと同じ 0～12)
-        private enum enum_ke201pt_version
-        {
-            KE201PT_v104,
-            KE201PT_v105,
-            KE201PT_v106_to_v107,
-            KE201PT_v200_to_v203,
-            KE201ST_v200_to_v203,
-            KE201PT_v204,
-            KE201ST_v204,
-            KE201PT_v205,
-            KE201ST_v205,
-            KE201PT_v206,
-            KE201ST_v206,
-            KE201PT_v207,
-            KE201ST_v207
-        }
-
 
         private void toolStripMenuItemFileSave_Click(object sender, EventArgs e)
         {

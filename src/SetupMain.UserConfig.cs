@@ -127,12 +127,12 @@ namespace KE201PTSetupApplication
 
             this.comboBoxProductSelect.Items.Clear();
             this.comboBoxProductSelect.Items.AddRange(select_product_object);
-            this.comboBoxProductSelect.SelectedIndex = (int)enum_ke201pt_version.KE201PT_v200_to_v203;
+            this.comboBoxProductSelect.SelectedIndex = KE201PT_v200_to_v203;
         }
 
         private void change_user_config_for_product()
         {
-            if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v106_to_v107)
+            if (this.comboBoxProductSelect.SelectedIndex == KE201PT_v106_to_v107)
             {
                 this.groupBoxFunctionSwitch.Enabled = true;
                 this.textBoxFreeCommand4.Enabled = false;
@@ -188,7 +188,7 @@ namespace KE201PTSetupApplication
                 this.comboBoxExtControlAVMuteCommand.Items.AddRange(external_control_products_object_v105_v106);
                 this.comboBoxExtControlAVMuteCommand.SelectedIndex = 0;
             }
-            else if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v105)
+            else if (this.comboBoxProductSelect.SelectedIndex == KE201PT_v105)
             {
                 this.groupBoxFunctionSwitch.Enabled = true;
                 this.textBoxFreeCommand4.Enabled = false;
@@ -243,7 +243,7 @@ namespace KE201PTSetupApplication
                 this.comboBoxExtControlAVMuteCommand.Items.AddRange(external_control_products_object_v105_v106);
                 this.comboBoxExtControlAVMuteCommand.SelectedIndex = 0;
             }
-            else if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v104)
+            else if (this.comboBoxProductSelect.SelectedIndex == KE201PT_v104)
             {
                 this.groupBoxFunctionSwitch.Enabled = true;
                 this.textBoxFreeCommand4.Enabled = false;
@@ -307,7 +307,7 @@ namespace KE201PTSetupApplication
                 this.comboBoxExtControlPowerRepeatDelay.Enabled = true;
                 this.comboBoxExtControlAVMuteRepeatDelay.Enabled = true;
 
-                if (this.comboBoxProductSelect.SelectedIndex >= (int)enum_ke201pt_version.KE201PT_v204)
+                if (this.comboBoxProductSelect.SelectedIndex >= KE201PT_v204)
                 {
                     this.comboBoxNosignalFunc.Enabled = true;
                     this.comboBoxNosignalFunc.Items.Clear();
@@ -319,7 +319,7 @@ namespace KE201PTSetupApplication
                     this.comboBoxNosignalFunc.Enabled = false;
                 }
 
-                if (this.comboBoxProductSelect.SelectedIndex >= (int)enum_ke201pt_version.KE201PT_v205)
+                if (this.comboBoxProductSelect.SelectedIndex >= KE201PT_v205)
                 {
                     this.comboBoxHdcpDisable.Enabled = true;
                     this.comboBoxHdcpDisable.Items.Clear();
@@ -331,7 +331,7 @@ namespace KE201PTSetupApplication
                     this.comboBoxHdcpDisable.Enabled = false;
                 }
 
-                if (this.comboBoxProductSelect.SelectedIndex >= (int)enum_ke201pt_version.KE201PT_v206)
+                if (this.comboBoxProductSelect.SelectedIndex >= KE201PT_v206)
                 {
                     this.comboBoxHdmiEdidReso.Items.Clear();
                     this.comboBoxHdmiEdidReso.Items.AddRange(edid_reso_object_plus4K);
@@ -344,7 +344,7 @@ namespace KE201PTSetupApplication
                     this.comboBoxHdmiEdidReso.SelectedIndex = 15;
                 }
 
-                if (this.comboBoxProductSelect.SelectedIndex >= (int)enum_ke201pt_version.KE201PT_v205)
+                if (this.comboBoxProductSelect.SelectedIndex >= KE201PT_v205)
                 {
                     this.comboBoxParallelIn1.Items.Clear();
                     this.comboBoxParallelIn1.Items.AddRange(parallel_in_function_object);
@@ -382,10 +382,10 @@ namespace KE201PTSetupApplication
                 this.comboBoxExtControlAVMuteCommand.SelectedIndex = 0;
             }
 
-            if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201ST_v200_to_v203
-            || this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201ST_v204
-            || this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201ST_v205
-            || this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201ST_v206)
+            if (this.comboBoxProductSelect.SelectedIndex == KE201ST_v200_to_v203
+            || this.comboBoxProductSelect.SelectedIndex == KE201ST_v204
+            || this.comboBoxProductSelect.SelectedIndex == KE201ST_v205
+            || this.comboBoxProductSelect.SelectedIndex == KE201ST_v206)
             {
                 this.comboBoxHdmiSw.SelectedItem = sw_function_object[0];
                 this.comboBoxAnalogSw.SelectedItem = sw_function_object[0];
@@ -413,10 +413,10 @@ namespace KE201PTSetupApplication
                 this.comboBoxParallelOut3.Items.Remove(parallel_out_function_object_v106_to_v206[4]);
                 this.comboBoxParallelOut3.SelectedItem = parallel_out_function_object_v106_to_v206[5];
             }
-            else if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v200_to_v203
-            || this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v204
-            || this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v205
-            || this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v206)
+            else if (this.comboBoxProductSelect.SelectedIndex == KE201PT_v200_to_v203
+            || this.comboBoxProductSelect.SelectedIndex == KE201PT_v204
+            || this.comboBoxProductSelect.SelectedIndex == KE201PT_v205
+            || this.comboBoxProductSelect.SelectedIndex == KE201PT_v206)
             {
                 this.groupBoxFunctionSwitch.Enabled = true;
                 this.comboBoxHdmiSw.SelectedItem = sw_function_object[2];
@@ -438,7 +438,7 @@ namespace KE201PTSetupApplication
                 this.comboBoxParallelOut3.Items.Remove(parallel_out_function_object_v106_to_v206[4]);
                 this.comboBoxParallelOut3.SelectedItem = parallel_out_function_object_v106_to_v206[5];
             }
-            else if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201ST_v207)
+            else if (this.comboBoxProductSelect.SelectedIndex == KE201ST_v207)
             {
                 this.comboBoxHdmiSw.SelectedItem = sw_function_object[0];
                 this.comboBoxAnalogSw.SelectedItem = sw_function_object[0];
@@ -466,7 +466,7 @@ namespace KE201PTSetupApplication
                 this.comboBoxParallelOut3.Items.Remove(parallel_out_function_object[4]);
                 this.comboBoxParallelOut3.SelectedItem = parallel_out_function_object[5];
             }
-            else if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v207)
+            else if (this.comboBoxProductSelect.SelectedIndex == KE201PT_v207)
             {
                 this.groupBoxFunctionSwitch.Enabled = true;
                 this.comboBoxHdmiSw.SelectedItem = sw_function_object[2];
@@ -540,7 +540,7 @@ namespace KE201PTSetupApplication
         {
             object conf_value = this.comboBoxParallelIn1.SelectedItem;
 
-            if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v106_to_v107)
+            if (this.comboBoxProductSelect.SelectedIndex == KE201PT_v106_to_v107)
             {
                 for (int index = 0; index < parallel_in_function_object_v106.Length; index++)
                 {
@@ -550,7 +550,7 @@ namespace KE201PTSetupApplication
                     }
                 }
             }
-            else if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v105)
+            else if (this.comboBoxProductSelect.SelectedIndex == KE201PT_v105)
             {
                 for (int index = 0; index < parallel_in_function_object_v104_v105.Length; index++)
                 {
@@ -560,7 +560,7 @@ namespace KE201PTSetupApplication
                     }
                 }
             }
-            else if (this.comboBoxProductSelect.SelectedIndex == (int)enum_ke201pt_version.KE201PT_v104)
+            else if (this.comboBoxProductSelect.SelectedIndex == KE201PT_v104)
             {
                 for (int index = 0; index < parallel_in_function_object_v104_v105.Length; index++)
                 {
@@ -570,7 +570,7 @@ namespace KE201PTSetupApplication
                     }
                 }
             }
-            else if (this.comboBoxProductSelect.SelectedIndex >= (int)enum_ke201pt_version.KE201PT_v205)
+            else if (this.comboBoxProductSelect.SelectedIndex >= KE201PT_v205)
             {
                 for (int index = 0; index < parallel_in_function_object.Length; index++)
                 {
