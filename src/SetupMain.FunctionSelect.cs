@@ -395,7 +395,7 @@ namespace KE201PTSetupApplication
             }
         }
 
-        //---------------------プロダクトタイプ入力Iコンボボックス-------------------------//
+        //---------------------パラレル入力1コンボボックス-------------------------//
         private void comboBoxParallelIn1_SelectionChangeCommitted(object sender, EventArgs e)
         {
             int parallelIn1_Select = get_parallel_in1_index();
