@@ -732,8 +732,7 @@ namespace KE201PTSetupApplication
             toolStripStatusLabelPort.Text += baudrate;
             toolStripStatusLabelPort.Text += "bps";
 
-            Regex pattern = new Regex(@"COM[1-9][0-9]?[0-9]?");
-            select_com_port = pattern.Match(action_port_name).Value;
+            select_com_port = com_port_pattern.Match(action_port_name).Value;
         }
         //COMポート選択メニューの動作***********************************************
 

@@ -268,7 +268,6 @@ namespace KE201PTSetupApplication
         {
             bool init_com_port_flag = false;
             bool recommend_usb_serial = false;
-            Regex com = new Regex(@"(COM[1-9][0-9]?[0-9]?)");
 
             ManagementClass mcPnPEntity = new ManagementClass("Win32_PnPEntity");
 
@@ -282,7 +281,7 @@ namespace KE201PTSetupApplication
                 if (name_value != null)
                 {
                     select_com_port_name = name_value.ToString();
-                    if (com.IsMatch(select_com_port_name))
+                    if (com_port_pattern.IsMatch(select_com_port_name))
                     {
                         toolStripMenuItemComPort.DropDownItems.Add(select_com_port_name);
 
@@ -290,7 +289,7 @@ namespace KE201PTSetupApplication
                         {
                             if (init_com_port_flag == false)
                             {
-                                select_com_port = com.Match(select_com_port_name).Value;
+                                select_com_port = com_port_pattern.Match(select_com_port_name).Value;
                                 toolStripStatusLabelPort.Text = "選択ポート:";
                                 toolStripStatusLabelPort.Text += select_com_port_name;
                                 toolStripStatusLabelPort.Text += " ";
@@ -307,7 +306,7 @@ namespace KE201PTSetupApplication
                             {
                                 if (devid.IsMatch(deviceID) == true)
                                 {
-                                    select_com_port = com.Match(select_com_port_name).Value;
+                                    select_com_port = com_port_pattern.Match(select_com_port_name).Value;
                                     toolStripStatusLabelPort.Text = "選択ポート:";
                                     toolStripStatusLabelPort.Text += select_com_port_name;
                                     toolStripStatusLabelPort.Text += " ";
@@ -327,6 +326,7 @@ namespace KE201PTSetupApplication
 
         private string select_com_port = "";
         private string select_com_port_name = "";
+        private static readonly Regex com_port_pattern = new Regex(@"(COM[1-9][0-9]?[0-9]?)");    //ポート名の COM<n>
         private string baudrate = "38400";
         private string caption_name_maker = "KE201PT/KE201ST 設定ツール[製造用]";
         private string caption_name_standard = "KE201PT/KE201ST 設定ツール";
