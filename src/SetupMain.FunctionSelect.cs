@@ -422,12 +422,13 @@ namespace KE201PTSetupApplication
 
                 }
 
-                if (parallelIn1_Select > 1)
+                if (parallelIn1_Select >= 0)
                 {
                     //comboboxParallelIN2
                     comboBoxParallelIn2.Items.Clear();
                     comboBoxParallelIn2.Items.AddRange(parallel_in_function_object_v106);
-                    comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v106[parallelIn1_Select]);
+                    if (parallelIn1_Select > 1)
+                        comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v106[parallelIn1_Select]);
 
                     if (parallelIn3_Select > 1)
                     {
@@ -439,7 +440,8 @@ namespace KE201PTSetupApplication
                     //comboboxParallelIN3
                     comboBoxParallelIn3.Items.Clear();
                     comboBoxParallelIn3.Items.AddRange(parallel_in_function_object_v106);
-                    comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v106[parallelIn1_Select]);
+                    if (parallelIn1_Select > 1)
+                        comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v106[parallelIn1_Select]);
 
                     if (parallelIn2_Select > 1)
                     {
@@ -467,12 +469,13 @@ namespace KE201PTSetupApplication
 
                 }
 
-                if (parallelIn1_Select > 1)
+                if (parallelIn1_Select >= 0)
                 {
                     //comboboxParallelIN2
                     comboBoxParallelIn2.Items.Clear();
                     comboBoxParallelIn2.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v104_v105[parallelIn1_Select]);
+                    if (parallelIn1_Select > 1)
+                        comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v104_v105[parallelIn1_Select]);
 
                     if (parallelIn3_Select > 1)
                     {
@@ -484,7 +487,8 @@ namespace KE201PTSetupApplication
                     //comboboxParallelIN3
                     comboBoxParallelIn3.Items.Clear();
                     comboBoxParallelIn3.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v104_v105[parallelIn1_Select]);
+                    if (parallelIn1_Select > 1)
+                        comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v104_v105[parallelIn1_Select]);
 
                     if (parallelIn2_Select > 1)
                     {
@@ -512,12 +516,13 @@ namespace KE201PTSetupApplication
 
                 }
 
-                if (parallelIn1_Select > 1)
+                if (parallelIn1_Select >= 0)
                 {
                     //comboboxParallelIN2
                     comboBoxParallelIn2.Items.Clear();
                     comboBoxParallelIn2.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v104_v105[parallelIn1_Select]);
+                    if (parallelIn1_Select > 1)
+                        comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v104_v105[parallelIn1_Select]);
 
                     if (parallelIn3_Select > 1)
                     {
@@ -529,7 +534,8 @@ namespace KE201PTSetupApplication
                     //comboboxParallelIN3
                     comboBoxParallelIn3.Items.Clear();
                     comboBoxParallelIn3.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v104_v105[parallelIn1_Select]);
+                    if (parallelIn1_Select > 1)
+                        comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v104_v105[parallelIn1_Select]);
 
                     if (parallelIn2_Select > 1)
                     {
@@ -557,13 +563,14 @@ namespace KE201PTSetupApplication
 
                 }
 
-                if (parallelIn1_Select > 1)
+                if (parallelIn1_Select >= 0)
                 {
 
                     //comboboxParallelIN2
                     comboBoxParallelIn2.Items.Clear();
                     comboBoxParallelIn2.Items.AddRange(parallel_in_function_object);
-                    comboBoxParallelIn2.Items.Remove(parallel_in_function_object[parallelIn1_Select]);
+                    if (parallelIn1_Select > 1)
+                        comboBoxParallelIn2.Items.Remove(parallel_in_function_object[parallelIn1_Select]);
 
                     switch (parallelIn1_Select)
                     {
@@ -615,7 +622,8 @@ namespace KE201PTSetupApplication
                     //comboboxParallelIN3
                     comboBoxParallelIn3.Items.Clear();
                     comboBoxParallelIn3.Items.AddRange(parallel_in_function_object);
-                    comboBoxParallelIn3.Items.Remove(parallel_in_function_object[parallelIn1_Select]);
+                    if (parallelIn1_Select > 1)
+                        comboBoxParallelIn3.Items.Remove(parallel_in_function_object[parallelIn1_Select]);
 
                     switch (parallelIn1_Select)
                     {
@@ -684,13 +692,14 @@ namespace KE201PTSetupApplication
 
                 }
 
-                if (parallelIn1_Select > 1)
+                if (parallelIn1_Select >= 0)
                 {
 
                     //comboboxParallelIN2
                     comboBoxParallelIn2.Items.Clear();
                     comboBoxParallelIn2.Items.AddRange(parallel_in_function_object_v204);
-                    comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v204[parallelIn1_Select]);
+                    if (parallelIn1_Select > 1)
+                        comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v204[parallelIn1_Select]);
 
                     switch (parallelIn1_Select)
                     {
@@ -742,7 +751,8 @@ namespace KE201PTSetupApplication
                     //comboboxParallelIN3
                     comboBoxParallelIn3.Items.Clear();
                     comboBoxParallelIn3.Items.AddRange(parallel_in_function_object_v204);
-                    comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v204[parallelIn1_Select]);
+                    if (parallelIn1_Select > 1)
+                        comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v204[parallelIn1_Select]);
 
                     switch (parallelIn1_Select)
                     {

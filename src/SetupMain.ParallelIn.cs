@@ -33,12 +33,13 @@ namespace KE201PTSetupApplication
                         parallelInIndex3 = 0;
                     }
                 }
-                if (parallelInIndex2 > 1)
+                if (parallelInIndex2 >= 0)
                 {
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn1.Items.Clear();
                     comboBoxParallelIn1.Items.AddRange(parallel_in_function_object_v106);
-                    comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v106[parallelInIndex2]);
+                    if (parallelInIndex2 > 1)
+                        comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v106[parallelInIndex2]);
                     if (parallelInIndex3 > 1)
                     {
                         comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v106[parallelInIndex3]);
@@ -48,7 +49,8 @@ namespace KE201PTSetupApplication
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn3.Items.Clear();
                     comboBoxParallelIn3.Items.AddRange(parallel_in_function_object_v106);
-                    comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v106[parallelInIndex2]);
+                    if (parallelInIndex2 > 1)
+                        comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v106[parallelInIndex2]);
                     if (parallelInIndex1 > 1)
                     {
                         comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v106[parallelInIndex1]);
@@ -72,12 +74,13 @@ namespace KE201PTSetupApplication
                         parallelInIndex3 = 0;
                     }
                 }
-                if (parallelInIndex2 > 1)
+                if (parallelInIndex2 >= 0)
                 {
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn1.Items.Clear();
                     comboBoxParallelIn1.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex2]);
+                    if (parallelInIndex2 > 1)
+                        comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex2]);
                     if (parallelInIndex3 > 1)
                     {
                         comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex3]);
@@ -87,7 +90,8 @@ namespace KE201PTSetupApplication
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn3.Items.Clear();
                     comboBoxParallelIn3.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex2]);
+                    if (parallelInIndex2 > 1)
+                        comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex2]);
                     if (parallelInIndex1 > 1)
                     {
                         comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex1]);
@@ -111,12 +115,13 @@ namespace KE201PTSetupApplication
                         parallelInIndex3 = 0;
                     }
                 }
-                if (parallelInIndex2 > 1)
+                if (parallelInIndex2 >= 0)
                 {
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn1.Items.Clear();
                     comboBoxParallelIn1.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex2]);
+                    if (parallelInIndex2 > 1)
+                        comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex2]);
                     if (parallelInIndex3 > 1)
                     {
                         comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex3]);
@@ -126,7 +131,8 @@ namespace KE201PTSetupApplication
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn3.Items.Clear();
                     comboBoxParallelIn3.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex2]);
+                    if (parallelInIndex2 > 1)
+                        comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex2]);
                     if (parallelInIndex1 > 1)
                     {
                         comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex1]);
@@ -150,12 +156,13 @@ namespace KE201PTSetupApplication
                         parallelInIndex3 = 0;
                     }
                 }
-                if (parallelInIndex2 > 1)
+                if (parallelInIndex2 >= 0)
                 {
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn1.Items.Clear();
                     comboBoxParallelIn1.Items.AddRange(parallel_in_function_object);
-                    comboBoxParallelIn1.Items.Remove(parallel_in_function_object[parallelInIndex2]);
+                    if (parallelInIndex2 > 1)
+                        comboBoxParallelIn1.Items.Remove(parallel_in_function_object[parallelInIndex2]);
                     switch (parallelInIndex2)
                     {
                         case 6:    //HDMI→AVMUTE→BROS
@@ -203,7 +210,8 @@ namespace KE201PTSetupApplication
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn3.Items.Clear();
                     comboBoxParallelIn3.Items.AddRange(parallel_in_function_object);
-                    comboBoxParallelIn3.Items.Remove(parallel_in_function_object[parallelInIndex2]);
+                    if (parallelInIndex2 > 1)
+                        comboBoxParallelIn3.Items.Remove(parallel_in_function_object[parallelInIndex2]);
                     switch (parallelInIndex2)
                     {
                         case 6:    //HDMI→AVMUTE→BROS
@@ -265,12 +273,13 @@ namespace KE201PTSetupApplication
                         parallelInIndex3 = 0;
                     }
                 }
-                if (parallelInIndex2 > 1)
+                if (parallelInIndex2 >= 0)
                 {
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn1.Items.Clear();
                     comboBoxParallelIn1.Items.AddRange(parallel_in_function_object_v204);
-                    comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v204[parallelInIndex2]);
+                    if (parallelInIndex2 > 1)
+                        comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v204[parallelInIndex2]);
                     switch (parallelInIndex2)
                     {
                         case 6:    //HDMI→BROS
@@ -318,7 +327,8 @@ namespace KE201PTSetupApplication
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn3.Items.Clear();
                     comboBoxParallelIn3.Items.AddRange(parallel_in_function_object_v204);
-                    comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v204[parallelInIndex2]);
+                    if (parallelInIndex2 > 1)
+                        comboBoxParallelIn3.Items.Remove(parallel_in_function_object_v204[parallelInIndex2]);
                     switch (parallelInIndex2)
                     {
                         case 6:    //HDMI→BROS
@@ -388,12 +398,13 @@ namespace KE201PTSetupApplication
                         parallelInIndex2 = 0;
                     }
                 }
-                if (parallelInIndex3 > 1)
+                if (parallelInIndex3 >= 0)
                 {
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn1.Items.Clear();
                     comboBoxParallelIn1.Items.AddRange(parallel_in_function_object_v106);
-                    comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v106[parallelInIndex3]);
+                    if (parallelInIndex3 > 1)
+                        comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v106[parallelInIndex3]);
                     if (parallelInIndex2 > 1)
                     {
                         comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v106[parallelInIndex2]);
@@ -403,7 +414,8 @@ namespace KE201PTSetupApplication
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn2.Items.Clear();
                     comboBoxParallelIn2.Items.AddRange(parallel_in_function_object_v106);
-                    comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v106[parallelInIndex3]);
+                    if (parallelInIndex3 > 1)
+                        comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v106[parallelInIndex3]);
                     if (parallelInIndex1 > 1)
                     {
                         comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v106[parallelInIndex1]);
@@ -426,12 +438,13 @@ namespace KE201PTSetupApplication
                         parallelInIndex2 = 0;
                     }
                 }
-                if (parallelInIndex3 > 1)
+                if (parallelInIndex3 >= 0)
                 {
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn1.Items.Clear();
                     comboBoxParallelIn1.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex3]);
+                    if (parallelInIndex3 > 1)
+                        comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex3]);
                     if (parallelInIndex2 > 1)
                     {
                         comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex2]);
@@ -441,7 +454,8 @@ namespace KE201PTSetupApplication
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn2.Items.Clear();
                     comboBoxParallelIn2.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex3]);
+                    if (parallelInIndex3 > 1)
+                        comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex3]);
                     if (parallelInIndex1 > 1)
                     {
                         comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex1]);
@@ -465,12 +479,13 @@ namespace KE201PTSetupApplication
                         parallelInIndex2 = 0;
                     }
                 }
-                if (parallelInIndex3 > 1)
+                if (parallelInIndex3 >= 0)
                 {
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn1.Items.Clear();
                     comboBoxParallelIn1.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex3]);
+                    if (parallelInIndex3 > 1)
+                        comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex3]);
                     if (parallelInIndex2 > 1)
                     {
                         comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex2]);
@@ -480,7 +495,8 @@ namespace KE201PTSetupApplication
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn2.Items.Clear();
                     comboBoxParallelIn2.Items.AddRange(parallel_in_function_object_v104_v105);
-                    comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex3]);
+                    if (parallelInIndex3 > 1)
+                        comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex3]);
                     if (parallelInIndex1 > 1)
                     {
                         comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v104_v105[parallelInIndex1]);
@@ -504,12 +520,13 @@ namespace KE201PTSetupApplication
                         parallelInIndex2 = 0;
                     }
                 }
-                if (parallelInIndex3 > 1)
+                if (parallelInIndex3 >= 0)
                 {
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn1.Items.Clear();
                     comboBoxParallelIn1.Items.AddRange(parallel_in_function_object);
-                    comboBoxParallelIn1.Items.Remove(parallel_in_function_object[parallelInIndex3]);
+                    if (parallelInIndex3 > 1)
+                        comboBoxParallelIn1.Items.Remove(parallel_in_function_object[parallelInIndex3]);
                     switch (parallelInIndex3)
                     {
                         case 6:    //HDMI→AVMUTE→BROS
@@ -557,7 +574,8 @@ namespace KE201PTSetupApplication
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn2.Items.Clear();
                     comboBoxParallelIn2.Items.AddRange(parallel_in_function_object);
-                    comboBoxParallelIn2.Items.Remove(parallel_in_function_object[parallelInIndex3]);
+                    if (parallelInIndex3 > 1)
+                        comboBoxParallelIn2.Items.Remove(parallel_in_function_object[parallelInIndex3]);
                     switch (parallelInIndex3)
                     {
                         case 6:    //HDMI→AVMUTE→BROS
@@ -619,12 +637,13 @@ namespace KE201PTSetupApplication
                         parallelInIndex2 = 0;
                     }
                 }
-                if (parallelInIndex3 > 1)
+                if (parallelInIndex3 >= 0)
                 {
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn1.Items.Clear();
                     comboBoxParallelIn1.Items.AddRange(parallel_in_function_object_v204);
-                    comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v204[parallelInIndex3]);
+                    if (parallelInIndex3 > 1)
+                        comboBoxParallelIn1.Items.Remove(parallel_in_function_object_v204[parallelInIndex3]);
                     switch (parallelInIndex3)
                     {
                         case 6:    //HDMI→BROS
@@ -672,7 +691,8 @@ namespace KE201PTSetupApplication
                     //入力１が0でない場合は入力が重ならないよう入力欄を修正する
                     comboBoxParallelIn2.Items.Clear();
                     comboBoxParallelIn2.Items.AddRange(parallel_in_function_object_v204);
-                    comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v204[parallelInIndex3]);
+                    if (parallelInIndex3 > 1)
+                        comboBoxParallelIn2.Items.Remove(parallel_in_function_object_v204[parallelInIndex3]);
                     switch (parallelInIndex3)
                     {
                         case 6:    //HDMI→BROS

@@ -43,6 +43,9 @@ public class ProductTests
                 Assert.DoesNotContain("外部機器 電源(モーメンタリ)", driver.combo(other).Items.Cast<object>());
                 Assert.Contains("外部機器 AVMUTE(オルタネイト)", driver.combo(other).Items.Cast<object>());
             }
+            // なしに戻すと、消えていた機能は他の入力に戻る(入力2・3 も同じ)
+            driver.commit("comboBoxParallelIn1", "なし");
+            Assert.Contains("外部機器 電源(モーメンタリ)", driver.combo("comboBoxParallelIn2").Items.Cast<object>());
 
             // v2.00～v2.04: 入力2 の 信号 MUTE とそのモーメンタリ版
             driver.combo("comboBoxProductSelect").SelectedItem = "KE201PT v2.04";
@@ -53,6 +56,8 @@ public class ProductTests
                 Assert.DoesNotContain("信号 MUTE(モーメンタリ)", driver.combo(other).Items.Cast<object>());
                 Assert.Contains("音声 MUTE(オルタネイト)", driver.combo(other).Items.Cast<object>());
             }
+            driver.commit("comboBoxParallelIn2", "なし");
+            Assert.Contains("信号 MUTE(オルタネイト)", driver.combo("comboBoxParallelIn3").Items.Cast<object>());
 
             // v1.04: 入力3、モーメンタリ版はない
             driver.combo("comboBoxProductSelect").SelectedItem = "KE201PT v1.04";
@@ -60,6 +65,8 @@ public class ProductTests
             Assert.DoesNotContain("スクリーン 昇(モーメンタリ)", driver.combo("comboBoxParallelIn1").Items.Cast<object>());
             Assert.DoesNotContain("スクリーン 昇(モーメンタリ)", driver.combo("comboBoxParallelIn2").Items.Cast<object>());
             Assert.Contains("スクリーン 降(モーメンタリ)", driver.combo("comboBoxParallelIn2").Items.Cast<object>());
+            driver.commit("comboBoxParallelIn3", "なし");
+            Assert.Contains("スクリーン 昇(モーメンタリ)", driver.combo("comboBoxParallelIn1").Items.Cast<object>());
 
             // HDMI スイッチで選んだ機能はアナログ スイッチから消え、アナログ側の選択は残る
             driver.commit("comboBoxHdmiSw", "外部機器 電源(オルタネイト)");
