@@ -1040,8 +1040,15 @@ namespace KE201PTSetupApplication
                 if (filestrm != null)
                 {
                     StreamReader reader = new StreamReader(filestrm);
-                    string file_data = reader.ReadToEnd();
-                    set_setting_value(file_data);
+                    try
+                    {
+                        string file_data = reader.ReadToEnd();
+                        set_setting_value(file_data);
+                    }
+                    catch (Exception e2)
+                    {
+                        MessageBox.Show(e2.Message);
+                    }
 
                     reader.Close();
                     filestrm.Close();

@@ -41,6 +41,11 @@ public class FileTests
                 string saved = File.ReadAllText(path);
                 Assert.StartsWith("VAF:0001;", saved);
                 Assert.EndsWith("FC5:\\0D\\0A;FC6:;FC7:;", saved);
+
+                // 読めない値のファイルは開けずにメッセージを出す
+                File.WriteAllText(path, "VAF:00x1;");
+                driver.menu("toolStripMenuItemFileOpen");
+                Assert.Single(driver.messages);
             }
         }
         finally
